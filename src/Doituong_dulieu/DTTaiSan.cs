@@ -22,8 +22,8 @@ namespace Doituong_dulieu
         /// Unset dates read as DateTime.MinValue, not null, so "no date" must be checked against
         /// that value.
         /// </summary>
-        private System.DateTime _ngay_Nhap;
-        private System.DateTime _ngay_Het_Han_BH;
+        private DateTime _ngay_Nhap;
+        private DateTime _ngay_Het_Han_BH;
         private string _hinh_Thuc_BH;
         private string _ghi_Chu;
         private int _ma_Kho;
